@@ -1,0 +1,6 @@
+namespace DRASAREN.Model
+{
+    public partial class BankTransaction
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+namespace DRASAREN.Service
+{
+    /// <summary>
+    /// WCF contract that exposes only a DoWork operation.
+    /// </summary>
+    [ServiceContract]
+    public interface IAccountService
+    {
+        [OperationContract]
+        void DoWork();
+    }
+}
