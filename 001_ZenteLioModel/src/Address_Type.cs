@@ -6,8 +6,8 @@ using System.Xml.Serialization;
 
 #region EDM Relationship Metadata
 
-[assembly: EdmRelationship("ZenteLioModel", "FK_ClientAdress_Address_Type", "Address_Type", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ZenteLio.Model.Address_Type), "ClientAddress", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ZenteLio.Model.ClientAddress))]
-[assembly: EdmRelationship("ZenteLioModel", "FK_SupplierAdress_Address_Type", "Address_Type", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ZenteLio.Model.Address_Type), "SupplierAddress", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ZenteLio.Model.SupplierAddress))]
+[assembly: EdmRelationship("ZenteLioModel", "FK_ClientAdress_Address_Type", "Address_Type", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ZenteLio.Model.Address_Type), "ClientAddress", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ZenteLio.Model.ClientAddress))]
+[assembly: EdmRelationship("ZenteLioModel", "FK_SupplierAdress_Address_Type", "Address_Type", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ZenteLio.Model.Address_Type), "SupplierAddress", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ZenteLio.Model.SupplierAddress))]
 
 #endregion
 

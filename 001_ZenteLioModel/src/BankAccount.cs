@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 
 #region EDM Relationship Metadata
 
-[assembly: EdmRelationship("ZenteLioModel", "FK_BankTransaction_BankAccount", "BankAccount", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ZenteLio.Model.BankAccount), "BankTransaction", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ZenteLio.Model.BankTransaction))]
+[assembly: EdmRelationship("ZenteLioModel", "FK_BankTransaction_BankAccount", "BankAccount", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ZenteLio.Model.BankAccount), "BankTransaction", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ZenteLio.Model.BankTransaction))]
 
 #endregion
 

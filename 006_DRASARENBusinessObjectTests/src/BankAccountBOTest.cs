@@ -1,3 +1,4 @@
+using System.Linq;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace DRASAREN.BusinessObject.Tests
@@ -38,19 +39,52 @@ namespace DRASAREN.BusinessObject.Tests
             BankAccountBO target = new BankAccountBO();
         }
 
+        private int id_Company;
+        private Model.Bank bank;
+
+        /// <summary>
+        /// Each test works on accounts of a bank of its own, made for the test company and removed afterwards.
+        /// </summary>
+        [TestInitialize()]
+        public void MyTestInitialize()
+        {
+            id_Company = DRASAREN.SetupDatabase.TestCompany.GetObject().ID_Company;
+            bank = new Model.Bank { Name = "Account Test Bank", Id_Company = id_Company };
+            new BankBO().Insert(bank);
+        }
+
+        [TestCleanup()]
+        public void MyTestCleanup()
+        {
+            BankAccountBO target = new BankAccountBO();
+            foreach (Model.BankAccount item in target.GetList(id_Company).Where(a => a.Id_Bank == bank.ID_Bank))
+            {
+                target.Delete(item.ID_BankAccount);
+            }
+            new BankBO().Delete(bank.ID_Bank);
+        }
+
+        private Model.BankAccount NewAccount()
+        {
+            return new Model.BankAccount { Id_Bank = bank.ID_Bank, AccountName = "Test Account", AccountNumber = "1234-5" };
+        }
+
+        private Model.BankAccount Listed(int id)
+        {
+            return new BankAccountBO().GetList(id_Company).SingleOrDefault(a => a.ID_BankAccount == id);
+        }
+
         /// <summary>
         ///A test for Delete
         ///</summary>
         [TestMethod()]
         public void DeleteTest()
         {
-            // With an id of 0 this checks only that Delete does not throw for that id.
-            BankAccountBO target = new BankAccountBO(); 
-            int ID_Payment = 0; 
-            target.Delete(ID_Payment);
-            // Inconclusive makes the run report this test as not verified even when Delete
-            // succeeds.
-            Assert.Inconclusive("A method that does not return a value cannot be verified.");
+            BankAccountBO target = new BankAccountBO();
+            Model.BankAccount item = NewAccount();
+            target.Insert(item);
+            target.Delete(item.ID_BankAccount);
+            Assert.IsNull(Listed(item.ID_BankAccount));
         }
 
         /// <summary>
@@ -59,17 +93,15 @@ namespace DRASAREN.BusinessObject.Tests
         [TestMethod()]
         public void GetListTest()
         {
-            BankAccountBO target = new BankAccountBO(); 
-            int ID_Bank = 0; 
-            // Passes only if GetList returns null for bank id 0; an empty array would fail the
-            // equality check.
-            Model.BankAccount[] expected = null; 
-            Model.BankAccount[] actual;
-            actual = target.GetList(ID_Bank);
-            Assert.AreEqual(expected, actual);
-            // Reached only when the equality holds, and then still reports the test as
-            // inconclusive.
-            Assert.Inconclusive("Verify the correctness of this test method.");
+            BankAccountBO target = new BankAccountBO();
+            Model.BankAccount item = NewAccount();
+            target.Insert(item);
+            Model.BankAccount actual = Listed(item.ID_BankAccount);
+            Assert.IsNotNull(actual);
+            // The bank comes loaded with the account.
+            Assert.IsNotNull(actual.Bank);
+            Assert.AreEqual(bank.ID_Bank, actual.Bank.ID_Bank);
+            Assert.AreEqual("Account Test Bank", actual.Bank.Name);
         }
 
         /// <summary>
@@ -78,12 +110,11 @@ namespace DRASAREN.BusinessObject.Tests
         [TestMethod()]
         public void InsertTest()
         {
-            BankAccountBO target = new BankAccountBO(); 
-            // Insert and Update are called with null, so these tests show only how they handle a
-            // null item.
-            Model.BankAccount item = null;
+            BankAccountBO target = new BankAccountBO();
+            Model.BankAccount item = NewAccount();
             target.Insert(item);
-            Assert.Inconclusive("A method that does not return a value cannot be verified.");
+            Assert.AreNotEqual(0, item.ID_BankAccount);
+            Assert.AreEqual("1234-5", Listed(item.ID_BankAccount).AccountNumber);
         }
 
         /// <summary>
@@ -92,10 +123,12 @@ namespace DRASAREN.BusinessObject.Tests
         [TestMethod()]
         public void UpdateTest()
         {
-            BankAccountBO target = new BankAccountBO(); 
-            Model.BankAccount item = null; 
-            target.Update(item); 
-            Assert.Inconclusive("A method that does not return a value cannot be verified.");
+            BankAccountBO target = new BankAccountBO();
+            target.Insert(NewAccount());
+            Model.BankAccount item = target.GetList(id_Company).Single(a => a.Id_Bank == bank.ID_Bank);
+            item.AccountName = "Test Account Updated";
+            target.Update(item);
+            Assert.AreEqual("Test Account Updated", Listed(item.ID_BankAccount).AccountName);
         }
     }
 }
