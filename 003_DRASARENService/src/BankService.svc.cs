@@ -1,4 +1,5 @@
 using System;
+using DRASAREN.BusinessObject;
 using DRASAREN.Model;
 
 namespace DRASAREN.Service
@@ -9,26 +10,26 @@ namespace DRASAREN.Service
     public class BankService : IBankService
     {
         /// <summary>
-        /// Every operation still throws NotImplementedException for every caller.
+        /// Lists the banks of the caller's company.
         /// </summary>
         public Model.Bank[] GetList(Model.UserLogin userLogin)
         {
-            throw new NotImplementedException();
+            return new BankBO().GetList(userLogin.Id_Company);
         }
 
         public void Insert(Model.Bank bank, UserLogin userLogin)
         {
-            throw new NotImplementedException();
+            new BankBO().Insert(bank);
         }
 
         public void Update(Model.Bank bank, UserLogin userLogin)
         {
-            throw new NotImplementedException();
+            new BankBO().Update(bank);
         }
 
         public void Delete(int id, UserLogin userLogin)
         {
-            throw new NotImplementedException();
+            new BankBO().Delete(id);
         }
     }
 }

@@ -1,35 +1,44 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using DRASAREN.Model;
 
 namespace DRASAREN.Service
 {
     public class CompanyService : ICompanyService
     {
-        /// <summary>
-        /// The other operations still throw NotImplementedException.
-        /// </summary>
         public List<Model.Company> GetList()
         {
-            throw new NotImplementedException();
+            ixtevik_erpEntities context = new ixtevik_erpEntities();
+            return (from c in context.Company
+                    orderby c.ID_Company
+                    select c).ToList();
         }
 
-        /// <summary>
-        /// Creates a local Bank that is never saved; the company argument goes unused.
-        /// </summary>
         public void Insert(Model.Company company)
         {
-            Model.Bank bank = new Model.Bank();
-            bank.Name = "Test Bank";
+            ixtevik_erpEntities context = new ixtevik_erpEntities();
+            context.Company.AddObject(company);
+            context.SaveChanges();
         }
 
         public void Update(Model.Company company)
         {
-            throw new NotImplementedException();
+            // ApplyChanges uses the change-tracking state carried by the company itself.
+            ixtevik_erpEntities context = new ixtevik_erpEntities();
+            context.Company.ApplyChanges(company);
+            context.SaveChanges();
         }
 
         public void Delete(int id)
         {
-            throw new NotImplementedException();
+            // First throws when no company has this id.
+            ixtevik_erpEntities context = new ixtevik_erpEntities();
+            Company company = (from c in context.Company
+                               where c.ID_Company == id
+                               select c).First<Company>();
+            context.Company.DeleteObject(company);
+            context.SaveChanges();
         }
     }
 }
