@@ -265,8 +265,8 @@ namespace ZenteLio.Model
         {
             get
             {
-                // The account end of FK_BankTransaction_BankAccount is zero-or-one, so a
-                // transaction may exist without a bank account.
+                // The account end of FK_BankTransaction_BankAccount is one: Id_BankAccount is
+                // non-nullable, so every transaction has a bank account.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ZenteLio.Model.BankTransaction>("ZenteLioModel.FK_BankTransaction_BankAccount", "BankTransaction");
             }
             set

@@ -50,25 +50,12 @@ namespace DRASAREN.BusinessObject.Tests
             Assert.IsTrue(EventLogFolder.Entries("DRASAREN.Service").Any(entry => entry.Contains(message)));
         }
 
-        /// <summary>
-        /// The database file is moved away for the test: SQLite then opens an empty database without the tables.
-        /// </summary>
         [TestMethod()]
         public void PhraseGetListReturnsNullWhenTheDatabaseCantBeUsedTest()
         {
-            string database = Path.Combine(Environment.GetEnvironmentVariable("ERP_DATA_DIRECTORY"), "erp.db");
             int entries = EventLogFolder.Entries("DRASAREN.Service").Length;
-            File.Move(database, database + ".away");
-            try
-            {
-                Assert.IsNull(new PhraseBO().GetList());
-                Assert.AreEqual(entries + 1, EventLogFolder.Entries("DRASAREN.Service").Length);
-            }
-            finally
-            {
-                File.Delete(database);
-                File.Move(database + ".away", database);
-            }
+            DatabaseFile.MovedAway(() => Assert.IsNull(new PhraseBO().GetList()));
+            Assert.AreEqual(entries + 1, EventLogFolder.Entries("DRASAREN.Service").Length);
         }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using DRASAREN.Model;
 using DRASAREN.Service;
@@ -27,25 +25,12 @@ namespace DRASAREN.BusinessObject.Tests
             Assert.AreEqual(new PhraseBO().GetList().Max(p => p.Id_Phrase), target.GetTotalPhrases());
         }
 
-        /// <summary>
-        /// The database file is moved away for the test: SQLite then opens an empty database without the tables.
-        /// </summary>
         [TestMethod()]
         public void GetNextPhraseReturnsNullAndLogsWhenTheDatabaseCantBeUsedTest()
         {
-            string database = Path.Combine(Environment.GetEnvironmentVariable("ERP_DATA_DIRECTORY"), "erp.db");
             int entries = EventLogFolder.Entries(LogMessage_Accessor.appName).Length;
-            File.Move(database, database + ".away");
-            try
-            {
-                Assert.IsNull(new PhraseService().GetNextPhrase());
-                Assert.AreEqual(entries + 1, EventLogFolder.Entries(LogMessage_Accessor.appName).Length);
-            }
-            finally
-            {
-                File.Delete(database);
-                File.Move(database + ".away", database);
-            }
+            DatabaseFile.MovedAway(() => Assert.IsNull(new PhraseService().GetNextPhrase()));
+            Assert.AreEqual(entries + 1, EventLogFolder.Entries(LogMessage_Accessor.appName).Length);
         }
 
         [TestMethod()]

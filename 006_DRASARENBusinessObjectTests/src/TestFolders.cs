@@ -17,4 +17,26 @@ namespace DRASAREN.BusinessObject.Tests
                 : new string[0];
         }
     }
+
+    /// <summary>
+    /// The database file of ERP_DATA_DIRECTORY, moved away while an action runs: SQLite then opens an empty database
+    /// without the tables.
+    /// </summary>
+    public static class DatabaseFile
+    {
+        public static void MovedAway(Action action)
+        {
+            string database = Path.Combine(Environment.GetEnvironmentVariable("ERP_DATA_DIRECTORY"), "erp.db");
+            File.Move(database, database + ".away");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                File.Delete(database);
+                File.Move(database + ".away", database);
+            }
+        }
+    }
 }
