@@ -92,10 +92,7 @@ namespace DRASAREN.Model
         /// </summary>
         public void AcceptChanges()
         {
-            var tracking = ChangeTrackingEnabled;
-            ChangeTrackingEnabled = true;
-            State = ObjectState.Unchanged;
-            ChangeTrackingEnabled = tracking;
+            _objectState = ObjectState.Unchanged;
             OriginalValues.Clear();
             ObjectsAddedToCollectionProperties.Clear();
             ObjectsRemovedFromCollectionProperties.Clear();
