@@ -82,10 +82,6 @@ namespace DRASAREN.Model
             graph.Add(item);
             foreach (var property in item.GetType().GetProperties())
             {
-                if (property.GetIndexParameters().Length > 0)
-                {
-                    continue;
-                }
                 object value = property.GetValue(item, null);
                 var related = value as IObjectWithChangeTracker;
                 var collection = value as IEnumerable<IObjectWithChangeTracker>;
