@@ -37,8 +37,8 @@ namespace DRASAREN.Service
 
 
         /// <summary>
-        /// Returns null when the table has no rows or any step throws; the exception message goes
-        /// to the event log.
+        /// Returns null when the table has no rows or no non-empty text, or when any step throws;
+        /// the exception message goes to the event log.
         /// </summary>
         public string GetNextPhrase()
         {
@@ -56,7 +56,7 @@ namespace DRASAREN.Service
                 r = new Random();
                 p="";
 
-                if (index == 0)
+                if (index == 0 || !context.Phrase.Any(phr => phr.PhraseText != null && phr.PhraseText != ""))
                 {
                     return null;
                 }
