@@ -18,6 +18,16 @@ namespace DRASAREN.BusinessObject.Tests
             Assert.IsTrue(new PhraseBO().GetList().Any(p => p.PhraseText == phrase));
         }
 
+        [TestMethod(), Timeout(10000)]
+        public void GetNextPhraseReturnsNullWhenEveryPhraseIsEmptyTest()
+        {
+            DatabaseFile.Restored(() =>
+            {
+                new ixtevik_erpEntities().ExecuteStoreCommand("UPDATE Phrase SET PhraseText = {0}", "");
+                Assert.IsNull(new PhraseService().GetNextPhrase());
+            });
+        }
+
         [TestMethod()]
         public void GetTotalPhrasesIsTheHighestPhraseIdTest()
         {

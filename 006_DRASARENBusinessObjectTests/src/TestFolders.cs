@@ -24,9 +24,10 @@ namespace DRASAREN.BusinessObject.Tests
     /// </summary>
     public static class DatabaseFile
     {
+        private static string database => Path.Combine(Environment.GetEnvironmentVariable("ERP_DATA_DIRECTORY"), "erp.db");
+
         public static void MovedAway(Action action)
         {
-            string database = Path.Combine(Environment.GetEnvironmentVariable("ERP_DATA_DIRECTORY"), "erp.db");
             File.Move(database, database + ".away");
             try
             {
@@ -36,6 +37,23 @@ namespace DRASAREN.BusinessObject.Tests
             {
                 File.Delete(database);
                 File.Move(database + ".away", database);
+            }
+        }
+
+        /// <summary>
+        /// Runs an action that changes the database, then puts the file back as it was.
+        /// </summary>
+        public static void Restored(Action action)
+        {
+            File.Copy(database, database + ".kept");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                File.Copy(database + ".kept", database, true);
+                File.Delete(database + ".kept");
             }
         }
     }
