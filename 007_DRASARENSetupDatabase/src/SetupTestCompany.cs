@@ -42,7 +42,7 @@ namespace DRASAREN.SetupDatabase
                 CreateCompany();
                 // The phrases are stored regardless of the company just created. Nothing here
                 // links a phrase to a company.
-                CreatePhases();
+                CreatePhrases();
             }
 
         }
@@ -54,7 +54,7 @@ namespace DRASAREN.SetupDatabase
         /// render it as HTML. Entries that repeat an earlier text are inserted as separate rows,
         /// because nothing here checks for duplicates.
         /// </summary>
-        private void CreatePhases()
+        private void CreatePhrases()
         {
             // Every entry follows the same layout: the quoted text, an HTML line break, then the
             // attribution in parentheses. New entries should keep this layout so they display the
