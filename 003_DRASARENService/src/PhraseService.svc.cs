@@ -44,7 +44,7 @@ namespace DRASAREN.Service
         {
 
             ixtevik_erpEntities context;
-            int index;
+            int highestId;
             Random r;
             string p;
 
@@ -52,11 +52,11 @@ namespace DRASAREN.Service
             {
                 context = new ixtevik_erpEntities();
                 // The highest Id_Phrase serves as the upper bound, so gaps in the ids are fine.
-                index = GetTotalPhrases();
+                highestId = GetHighestPhraseId();
                 r = new Random();
                 p="";
 
-                if (index == 0 || !context.Phrase.Any(phr => phr.PhraseText != null && phr.PhraseText != ""))
+                if (highestId == 0 || !context.Phrase.Any(phr => phr.PhraseText != null && phr.PhraseText != ""))
                 {
                     return null;
                 }
@@ -65,9 +65,9 @@ namespace DRASAREN.Service
                 // non-empty text is found.
                 while(string.IsNullOrEmpty(p))
                 {
-                    // Next(index + 1) yields 0 through index inclusive. With a highest id of 5,
+                    // Next(highestId + 1) yields 0 through highestId inclusive. With a highest id of 5,
                     // the draw covers 0 to 5.
-                    int id = r.Next(index + 1);
+                    int id = r.Next(highestId + 1);
                     p = (from phr in context.Phrase
                                  where phr.Id_Phrase == id
                                  select phr.PhraseText).FirstOrDefault();
@@ -83,13 +83,13 @@ namespace DRASAREN.Service
 
         }
 
-        private int GetTotalPhrases()
+        private int GetHighestPhraseId()
         {
             ixtevik_erpEntities context = new ixtevik_erpEntities();
             // Sorting descending makes the first element the largest id. With no rows,
             // FirstOrDefault gives 0.
-            IQueryable<int> index = (from i in context.Phrase orderby i.Id_Phrase descending select i.Id_Phrase);
-            return index.FirstOrDefault();
+            IQueryable<int> ids = (from i in context.Phrase orderby i.Id_Phrase descending select i.Id_Phrase);
+            return ids.FirstOrDefault();
         }
 
     }

@@ -655,14 +655,14 @@ namespace DRASAREN.Service
             // InvalidCastException.
             return ((string)(m_privateObject.Invoke("GetNextPhrase", types, values)));
         }
-        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetTotalPhrases@0")]
-        public int GetTotalPhrases()
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetHighestPhraseId@0")]
+        public int GetHighestPhraseId()
         {
             Type[] types = new Type[0];
             object[] values = new object[0];
             // The result is unboxed to int. If the invoke call returns null instead of a number,
             // this cast throws.
-            return ((int)(m_privateObject.Invoke("GetTotalPhrases", types, values)));
+            return ((int)(m_privateObject.Invoke("GetHighestPhraseId", types, values)));
         }
     }
 
@@ -901,7 +901,7 @@ namespace DRASAREN.Service
     public interface IPhraseService_Accessor
     {
         /// <summary>
-        /// Only GetNextPhrase is part of the interface. GetTotalPhrases exists only on
+        /// Only GetNextPhrase is part of the interface. GetHighestPhraseId exists only on
         /// PhraseService_Accessor.
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetNextPhrase@0")]

@@ -29,10 +29,10 @@ namespace DRASAREN.BusinessObject.Tests
         }
 
         [TestMethod()]
-        public void GetTotalPhrasesIsTheHighestPhraseIdTest()
+        public void GetHighestPhraseIdIsTheHighestStoredIdTest()
         {
             PhraseService_Accessor target = PhraseService_Accessor.AttachShadow(new PhraseService());
-            Assert.AreEqual(new PhraseBO().GetList().Max(p => p.Id_Phrase), target.GetTotalPhrases());
+            Assert.AreEqual(new PhraseBO().GetList().Max(p => p.Id_Phrase), target.GetHighestPhraseId());
         }
 
         [TestMethod()]
