@@ -5,6 +5,6 @@ cd "$(dirname "$0")"
 export ERP_DATA_DIRECTORY="$PWD/.data" MONO_EVENTLOG_TYPE="local:$PWD/.data/eventlog"
 dotnet build DRASAREN.slnx
 rm -rf .data && mkdir -p .data/eventlog
-sqlite3 .data/erp.db < 007_DRASARENSetupDatabase/Database/schema.sql
-mono 007_DRASARENSetupDatabase/bin/Debug/net48/DRASAREN.SetupDatabase.exe
+sqlite3 .data/erp.db < DRASAREN.SetupDatabase/Database/schema.sql
+mono DRASAREN.SetupDatabase/bin/Debug/net48/DRASAREN.SetupDatabase.exe
 dotnet test DRASAREN.slnx --no-build
